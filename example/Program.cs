@@ -1,7 +1,6 @@
 using System;
 
 CGoods goods = new CGoods();
-goods.Reset();
 goods.Money = int.Parse(args[0]);
 goods.Cash = int.Parse(args[1]);
 goods.ArtiGem = int.Parse(args[2]);
